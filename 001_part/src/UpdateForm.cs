@@ -50,7 +50,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -64,7 +64,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception jms)
         {
-            ErrorReporter.Report(jms.Message + Environment.NewLine + jms.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(jms.Message + Environment.NewLine + jms.StackTrace.ToString(), Text, DateTime.Now.ToString());
             return String.Empty;
         }
     }
@@ -84,7 +84,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -99,7 +99,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -112,7 +112,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -124,7 +124,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -147,7 +147,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -159,7 +159,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -172,7 +172,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -185,7 +185,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -227,7 +227,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -239,7 +239,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -253,7 +253,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -269,7 +269,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -281,7 +281,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         }
         catch (Exception hta)
         {
-            ErrorReporter.Report(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using System.Data;
+using landaDex;
 public sealed class CodeEntryForm : Form
 {
     private bool closeWhenIdle = false;

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.InteropServices;
+using landaDex;
 
 public sealed partial class LoginForm : Form
 {

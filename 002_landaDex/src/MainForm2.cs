@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using landaDex;
 
 public sealed class MainForm2 : Form
 {
@@ -1049,6 +1050,7 @@ public sealed class MainForm2 : Form
         this.lst_satislarim.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.lst_satislarim.Size = new System.Drawing.Size(608, 325);
         this.lst_satislarim.TabIndex = 51;
+        this.lst_satislarim.ContextMenuStrip = this.contextMenuSatislar;
         this.lst_satislarim.CellClick += new DataGridViewCellEventHandler(this.lst_satislarim_CellClick);
         // 
         // contextMenuSatislar

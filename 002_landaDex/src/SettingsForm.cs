@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Runtime.InteropServices;
 using System.IO.Ports;
+using landaDex;
 
 public sealed partial class SettingsForm : Form
 {

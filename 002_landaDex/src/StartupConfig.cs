@@ -1,6 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
+using landaDex;
 
 internal sealed class StartupConfig
 {
@@ -17,21 +18,21 @@ internal sealed class StartupConfig
 		StringBuilder stringBuilder = new StringBuilder(255);
 		// Each value is read into a 255-character buffer, so a longer stored value comes back cut
 		// short. A missing key or file yields the empty default.
-		StartupConfig.GetPrivateProfileString("ServerName", "Data Source", string.Empty, stringBuilder, 255, startupPath + "\\config.ini");
+		StartupConfig.GetPrivateProfileString("BRIRINOR", "Server", string.Empty, stringBuilder, 255, startupPath + "\\sqlSetup.ini");
 		StringBuilder stringBuilder2 = new StringBuilder(255);
-		StartupConfig.GetPrivateProfileString("ServerName", "User ID", string.Empty, stringBuilder2, 255, startupPath + "\\config.ini");
+		StartupConfig.GetPrivateProfileString("BRIRINOR", "Database", string.Empty, stringBuilder2, 255, startupPath + "\\sqlSetup.ini");
 		StringBuilder stringBuilder3 = new StringBuilder(255);
-		StartupConfig.GetPrivateProfileString("ServerName", "Password", string.Empty, stringBuilder3, 255, startupPath + "\\config.ini");
+		StartupConfig.GetPrivateProfileString("BRIRINOR", "Username", string.Empty, stringBuilder3, 255, startupPath + "\\sqlSetup.ini");
 		StringBuilder stringBuilder4 = new StringBuilder(255);
-		StartupConfig.GetPrivateProfileString("ServerName", "Database", string.Empty, stringBuilder4, 255, startupPath + "\\config.ini");
-		// Only the Data Source key decides whether the file counts as set up. The settings form
+		StartupConfig.GetPrivateProfileString("BRIRINOR", "Password", string.Empty, stringBuilder4, 255, startupPath + "\\sqlSetup.ini");
+		// Only the Server key decides whether the file counts as set up. The settings form
 		// opens non-modally, so the method still builds and returns a string from whatever was
 		// read.
 		if (stringBuilder.Length == 0)
 		{
 			// DefaultDesktopOnly shows the box on the default desktop even without an owner
 			// window.
-			System.Windows.Forms.MessageBox.Show("Program çalýþtýrmak için config.ini dosyasýný ayarlayýn...", "-Uyarý-", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
+			System.Windows.Forms.MessageBox.Show("Program çalıştırmak için sqlSetup.ini dosyasını ayarlayın...", "-Uyarı-", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
 			SettingsForm settingsForm = new SettingsForm();
 			settingsForm.Show();
 		}
