@@ -80,6 +80,7 @@ public sealed class UpdateForm : System.Windows.Forms.Form
             {
                 tbl.Rows.Add(yqs);
             }
+            ha.Close();
             grid.DataSource = tbl;
         }
         catch (Exception hta)
@@ -120,6 +121,13 @@ public sealed class UpdateForm : System.Windows.Forms.Form
     {
         try
         {
+            ((WebClient)sender).Dispose();
+            if (e.Error != null)
+            {
+                lb.Text = e.Error.Message;
+                Logger.AppendLog(e.Error.Message + Environment.NewLine + e.Error.StackTrace, Text, DateTime.Now.ToString());
+                return;
+            }
             tm.Start();
         }
         catch (Exception hta)
@@ -200,14 +208,14 @@ public sealed class UpdateForm : System.Windows.Forms.Form
                 if (zipAdi.IndexOf(StringDecoder.Decode(818292696)) != -1)
                 {
                     string ss = Application.StartupPath + StringDecoder.Decode(818292717) + zipAdi;
-                    FileCopy(ss, Application.StartupPath + StringDecoder.Decode(818292732) + DateTime.Now.ToShortDateString() + StringDecoder.Decode(818292647) + zipAdi);
+                    FileCopy(ss, Application.StartupPath + StringDecoder.Decode(818292732) + DateTime.Now.ToString("dd.MM.yyyy") + StringDecoder.Decode(818292647) + zipAdi);
                     DownloadFile(grid.Rows[satir].Cells[0].Value.ToString(), Application.StartupPath + StringDecoder.Decode(818292717) + zipAdi);
                     tm.Stop();
                 }
                 else
                 {
                     string sss = Application.StartupPath + StringDecoder.Decode(818292655) + zipAdi;
-                    FileCopy(sss, Application.StartupPath + StringDecoder.Decode(818292663) + DateTime.Now.ToShortDateString() + StringDecoder.Decode(818292647) + zipAdi);
+                    FileCopy(sss, Application.StartupPath + StringDecoder.Decode(818292663) + DateTime.Now.ToString("dd.MM.yyyy") + StringDecoder.Decode(818292647) + zipAdi);
                     DownloadFile(grid.Rows[satir].Cells[0].Value.ToString(), Application.StartupPath + StringDecoder.Decode(818292655) + zipAdi);
                     tm.Stop();
                 }

@@ -29,7 +29,7 @@ sealed class AccessChecker
                 sqlConn = new SqlConnection(StartupConfig.ReadSettings());
                 sqlConn.Open();
                 string Sorgu;
-                Sorgu = "SELECT LogTable.EnterDate, LogTable.EnterTime FROM LogTable WHERE LogTable.CardNo = @kartNo ORDER BY LogTable.EnterDate DESC;";
+                Sorgu = "SELECT LogTable.EnterDate, LogTable.EnterTime FROM LogTable WHERE LogTable.CardNo = @kartNo ORDER BY LogTable.EnterDate DESC, LogTable.EnterTime DESC;";
 
                 SqlCommand myCommand = new SqlCommand(Sorgu, sqlConn);
                 myCommand.Parameters.AddWithValue("@kartNo", kart_no ?? string.Empty);
@@ -39,8 +39,8 @@ sealed class AccessChecker
                 DateTime g_zamani = new DateTime();
                 while (myReader.Read())
                 {
-                    // Only the first row is used, which is the latest date. Entries on the same
-                    // date are not ordered by time. The first 10 characters of the date are joined
+                    // Only the first row is used, which is the latest entry: the latest date and,
+                    // on that date, the latest time. The first 10 characters of the date are joined
                     // with the time, for example "2020-01-05" + " 14:30:00" + ".000".
                     g_zamani = Convert.ToDateTime(myReader["EnterDate"].ToString().Substring(0, 10) + " " + myReader["EnterTime"].ToString() + ".000");
                     break;

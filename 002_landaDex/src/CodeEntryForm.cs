@@ -129,6 +129,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
         catch (Exception hata)
         {
             Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            resetTimer.Start();
         }
     }
 
@@ -273,7 +274,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
         }
     }
 
-    private void ProcessSessionSubscription(string kimlik, string barkod, string tur, int gun, string kalanAbone, string isDeger, string pasifTarih, string aboneGun)
+    private void ProcessSessionSubscription(string kimlik, string barkod, string tur, int gun, string kalanAbone, string isDeger, string pasifTarih, string aboneGun, int deneme = 0)
     {
         try
         {
@@ -316,10 +317,10 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 }
                 resetTimer.Start();
             }
-            else
+            else if (deneme < 3)
             {
                 gun++;
-                ProcessSessionSubscription(kimlik, barkod, tur, gun, kalanAbone, isDeger, pasifTarih, aboneGun);
+                ProcessSessionSubscription(kimlik, barkod, tur, gun, kalanAbone, isDeger, pasifTarih, aboneGun, deneme + 1);
             }
         }
         catch (Exception hata)
@@ -346,9 +347,10 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             baglanti.Close();
             return gun;
         }
-        catch (Exception)
+        catch (Exception hata)
         {
-            return 0;
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            return -1;
         }
     }
 
@@ -426,7 +428,9 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             GetPrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233993745), string.Empty, mesajGoster, 255, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
             if (mesajGoster.Length > 0)
             {
+                Image eskiLogo = logoPictureBox.Image;
                 logoPictureBox.Image = Image.FromFile(mesajGoster.ToString());
+                if (eskiLogo != null) eskiLogo.Dispose();
             }
         }
         catch (Exception hata)

@@ -63,7 +63,8 @@ public sealed partial class LoginForm : Form
 
     /// <summary>
     /// Looks the input up in Users with a parameterised query. The box is then cleared and the idle
-    /// timer restarted, whether or not a row was found.
+    /// timer restarted, whether or not a row was found. After an error the idle timer is restarted
+    /// too, so the screen still resets.
     /// </summary>
     private void KartKontrol()
     {
@@ -115,6 +116,7 @@ public sealed partial class LoginForm : Form
         catch (Exception hata)
         {
             Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            tmSayac.Start();
         }
     }
 
@@ -141,7 +143,9 @@ public sealed partial class LoginForm : Form
             GetPrivateProfileString("LOGO", "Path", "", logo, 255, Application.StartupPath + "\\logo.ini");
             if (logo.Length > 0)
             {
+                Image eskiLogo = pbLogo.Image;
                 pbLogo.Image = Image.FromFile(logo.ToString());
+                if (eskiLogo != null) eskiLogo.Dispose();
             }
         }
         catch (Exception hata)

@@ -343,7 +343,7 @@ public sealed class MainForm2 : Form
             SqlConnection mySqlConnection = new SqlConnection(StartupConfig.ReadSettings());
             mySqlConnection.Open();
             SqlCommand mySqlCommand;
-            float mevcutTutar;
+            decimal mevcutTutar;
             SqlDataReader sqldr;
             string Query = "select *  from clubs where clubID=@clubID;";
 
@@ -353,7 +353,7 @@ public sealed class MainForm2 : Form
             mevcutTutar = 0;
             while (sqldr.Read())
             {
-                mevcutTutar = Convert.ToSingle(sqldr["totalCount"].ToString());
+                mevcutTutar = Convert.ToDecimal(sqldr["totalCount"].ToString());
             }
             mySqlConnection.Close();
             mySqlConnection.Dispose();
@@ -378,7 +378,7 @@ public sealed class MainForm2 : Form
 
             // ucret is the price text of the product picked last. Example: a balance of 500 and a
             // price of 12.5 store 487.5.
-            float ucretSon = Convert.ToSingle(ucret);
+            decimal ucretSon = Convert.ToDecimal(ucret);
             mevcutTutar = mevcutTutar - ucretSon;
 
             mySqlCommand.Parameters["@ucret"].Value = mevcutTutar;
@@ -607,6 +607,7 @@ public sealed class MainForm2 : Form
             {
                 toplamKasa = Convert.ToSingle(sqldr["totalCount"].ToString());
             }
+            mySqlConnection.Close();
 
             // A sale goes ahead only when the club balance covers the price; an equal amount is
             // enough. If no product was picked, ucret is empty, Convert.ToSingle throws, and the
@@ -699,6 +700,7 @@ public sealed class MainForm2 : Form
                 SorguSonucu();
                 break;
             }
+            sqlCon.Close();
             if (sqlSorgu == 0)
             {
 
@@ -757,11 +759,11 @@ public sealed class MainForm2 : Form
 
                 sqldr = mySqlCommand.ExecuteReader();
                 int eklenecekReisSayisi = 0;
-                float sonUcret = 0;
+                decimal sonUcret = 0;
                 while (sqldr.Read())
                 {
                     eklenecekReisSayisi = Convert.ToInt32(sqldr["urunAdeti"].ToString());
-                    sonUcret = Convert.ToSingle(sqldr["urunFiyat"].ToString());
+                    sonUcret = Convert.ToDecimal(sqldr["urunFiyat"].ToString());
                 }
                 // Cancelling puts exactly one unit back.
                 eklenecekReisSayisi = ++eklenecekReisSayisi;
@@ -798,10 +800,10 @@ public sealed class MainForm2 : Form
                 mySqlCommand.Parameters.AddWithValue("@clubID", Convert.ToString(MainForm.ConfigValueThree));
 
                 sqldr = mySqlCommand.ExecuteReader();
-                float toplamKasa = 0;
+                decimal toplamKasa = 0;
                 while (sqldr.Read())
                 {
-                    toplamKasa = Convert.ToSingle(sqldr["totalCount"].ToString());
+                    toplamKasa = Convert.ToDecimal(sqldr["totalCount"].ToString());
                 }
                 mySqlConnection.Dispose();
                 mySqlCommand.Dispose();
