@@ -9,8 +9,8 @@ public class UpdaterTests
     {
         UpdateForm form = new UpdateForm();
         form.Show();
-        Timer next = Ui.Field<Timer>(form, "tm");
-        Label label = Ui.Field<Label>(form, "lb");
+        Timer next = Ui.Field<Timer>(form, "tmUpdate");
+        Label label = Ui.Field<Label>(form, "lbStatus");
         string source = Ui.InFolder("update-test-source.txt"), target = Ui.InFolder("update-test-target.txt");
         File.WriteAllText(source, "yeni");
         Download(form, source, target, () => next.Enabled);

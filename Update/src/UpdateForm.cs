@@ -18,17 +18,17 @@ public sealed class UpdateForm : System.Windows.Forms.Form
     private int satir = 0;
 
     private IContainer components;
-    private ProgressBar pb;
+    private ProgressBar progressBar;
     private DataGridView grid;
-    private Button bt1;
+    private Button btUpdate;
     private Button bt2;
     private Button bt3;
-    private Label lb;
-    private Timer tm;
+    private Label lbStatus;
+    private Timer tmUpdate;
     private PictureBox pbIcon;
     private PictureBox pbTitle;
-    private Panel p1;
-    private PictureBox pb8;
+    private Panel pnMain;
+    private PictureBox pbClose;
 
     [DllImport("kernel32", EntryPoint = "WritePrivateProfileString")]
     private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
@@ -46,25 +46,25 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         try
         {
             LoadData();
-            GetPrivateString();
+            GetProgramName();
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
-    private string GetPrivateString()
+    private string GetProgramName()
     {
         try
         {
-            StringBuilder ss = new StringBuilder(255);
-            GetPrivateProfileString(StringDecoder.Decode(818292315), StringDecoder.Decode(818292333), String.Empty, ss, 255, Application.StartupPath + StringDecoder.Decode(818292227));
-            return ss.ToString();
+            StringBuilder programAdi = new StringBuilder(255);
+            GetPrivateProfileString(StringDecoder.Decode(818292315), StringDecoder.Decode(818292333), String.Empty, programAdi, 255, Application.StartupPath + StringDecoder.Decode(818292227));
+            return programAdi.ToString();
         }
-        catch (Exception jms)
+        catch (Exception hata)
         {
-            Logger.AppendLog(jms.Message + Environment.NewLine + jms.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
             return String.Empty;
         }
     }
@@ -74,33 +74,33 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         try
         {
             tbl.Columns.Add(StringDecoder.Decode(818292248), Type.GetType(StringDecoder.Decode(818292287)));
-            StreamReader ha = new StreamReader(Application.StartupPath + StringDecoder.Decode(818292427));
-            String yqs;
-            while ((yqs = ha.ReadLine()) != null)
+            StreamReader okuyucu = new StreamReader(Application.StartupPath + StringDecoder.Decode(818292427));
+            String adres;
+            while ((adres = okuyucu.ReadLine()) != null)
             {
-                tbl.Rows.Add(yqs);
+                tbl.Rows.Add(adres);
             }
-            ha.Close();
+            okuyucu.Close();
             grid.DataSource = tbl;
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
-    private void DownloadFile(string dw, string filepath)
+    private void DownloadFile(string adres, string filepath)
     {
         try
         {
             WebClient wc = new WebClient();
-            wc.DownloadFileCompleted += new AsyncCompletedEventHandler(b_DownloadFileCompleted);
+            wc.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadCompleted);
             wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
-            wc.DownloadFileAsync(new Uri(dw), filepath);
+            wc.DownloadFileAsync(new Uri(adres), filepath);
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -108,54 +108,54 @@ public sealed class UpdateForm : System.Windows.Forms.Form
     {
         try
         {
-            lb.Text = StringDecoder.Decode(818292449) + e.ProgressPercentage.ToString() + StringDecoder.Decode(818292457) + zipAdi + StringDecoder.Decode(818292465);
-            pb.Value = e.ProgressPercentage;
+            lbStatus.Text = StringDecoder.Decode(818292449) + e.ProgressPercentage.ToString() + StringDecoder.Decode(818292457) + zipAdi + StringDecoder.Decode(818292465);
+            progressBar.Value = e.ProgressPercentage;
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
-    private void b_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
+    private void DownloadCompleted(object sender, AsyncCompletedEventArgs e)
     {
         try
         {
             ((WebClient)sender).Dispose();
             if (e.Error != null)
             {
-                lb.Text = e.Error.Message;
+                lbStatus.Text = e.Error.Message;
                 Logger.AppendLog(e.Error.Message + Environment.NewLine + e.Error.StackTrace, Text, DateTime.Now.ToString());
                 return;
             }
-            tm.Start();
+            tmUpdate.Start();
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
-    private void bt1_Click(object sender, EventArgs e)
+    private void btUpdate_Click(object sender, EventArgs e)
     {
         try
         {
             DialogResult dr = MessageBox.Show(StringDecoder.Decode(818292382), StringDecoder.Decode(818292507), MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
             if (dr == DialogResult.Yes)
             {
-                Process[] proc = Process.GetProcessesByName(GetPrivateString());
+                Process[] proc = Process.GetProcessesByName(GetProgramName());
                 foreach (Process item in proc)
                     item.Kill();
 
-                tm.Start();
+                tmUpdate.Start();
                 bt2.Enabled = false;
-                bt1.Enabled = false;
+                btUpdate.Enabled = false;
                 bt3.Enabled = false;
             }
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -165,9 +165,9 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         {
             File.Copy(dosyayolu, kopyalanacakdosyayolu, true);
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -178,9 +178,9 @@ public sealed class UpdateForm : System.Windows.Forms.Form
             WritePrivateProfileString(StringDecoder.Decode(818292533), StringDecoder.Decode(818292676), StringDecoder.Decode(818292688), Application.StartupPath + StringDecoder.Decode(818292227));
             Application.Exit();
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -191,13 +191,13 @@ public sealed class UpdateForm : System.Windows.Forms.Form
             WritePrivateProfileString(StringDecoder.Decode(818292533), StringDecoder.Decode(818292676), StringDecoder.Decode(818292680), Application.StartupPath + StringDecoder.Decode(818292227));
             Application.Exit();
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
-    private void tm_Tick(object sender, EventArgs e)
+    private void tmUpdate_Tick(object sender, EventArgs e)
     {
         try
         {
@@ -207,51 +207,51 @@ public sealed class UpdateForm : System.Windows.Forms.Form
 
                 if (zipAdi.IndexOf(StringDecoder.Decode(818292696)) != -1)
                 {
-                    string ss = Application.StartupPath + StringDecoder.Decode(818292717) + zipAdi;
-                    FileCopy(ss, Application.StartupPath + StringDecoder.Decode(818292732) + DateTime.Now.ToString("dd.MM.yyyy") + StringDecoder.Decode(818292647) + zipAdi);
+                    string eskiDosya = Application.StartupPath + StringDecoder.Decode(818292717) + zipAdi;
+                    FileCopy(eskiDosya, Application.StartupPath + StringDecoder.Decode(818292732) + DateTime.Now.ToString("dd.MM.yyyy") + StringDecoder.Decode(818292647) + zipAdi);
                     DownloadFile(grid.Rows[satir].Cells[0].Value.ToString(), Application.StartupPath + StringDecoder.Decode(818292717) + zipAdi);
-                    tm.Stop();
+                    tmUpdate.Stop();
                 }
                 else
                 {
-                    string sss = Application.StartupPath + StringDecoder.Decode(818292655) + zipAdi;
-                    FileCopy(sss, Application.StartupPath + StringDecoder.Decode(818292663) + DateTime.Now.ToString("dd.MM.yyyy") + StringDecoder.Decode(818292647) + zipAdi);
+                    string eskiDosya = Application.StartupPath + StringDecoder.Decode(818292655) + zipAdi;
+                    FileCopy(eskiDosya, Application.StartupPath + StringDecoder.Decode(818292663) + DateTime.Now.ToString("dd.MM.yyyy") + StringDecoder.Decode(818292647) + zipAdi);
                     DownloadFile(grid.Rows[satir].Cells[0].Value.ToString(), Application.StartupPath + StringDecoder.Decode(818292655) + zipAdi);
-                    tm.Stop();
+                    tmUpdate.Stop();
                 }
                 satir++;
             }
             else
             {
-                tm.Stop();
-                lb.Text = StringDecoder.Decode(818291780);
+                tmUpdate.Stop();
+                lbStatus.Text = StringDecoder.Decode(818291780);
 
-                pb.Value = 0;
+                progressBar.Value = 0;
                 WritePrivateProfileString(StringDecoder.Decode(818292533), StringDecoder.Decode(818292676), StringDecoder.Decode(818291723), Application.StartupPath + StringDecoder.Decode(818292227));
                 MessageBox.Show(StringDecoder.Decode(818291731), StringDecoder.Decode(818291864), MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-                Process.Start(Application.StartupPath + StringDecoder.Decode(818292655) + GetPrivateString() + StringDecoder.Decode(818292043));
+                Process.Start(Application.StartupPath + StringDecoder.Decode(818292655) + GetProgramName() + StringDecoder.Decode(818292043));
                 Application.Exit();
             }
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
-    private void pb8_Click(object sender, EventArgs e)
+    private void pbClose_Click(object sender, EventArgs e)
     {
         try
         {
             Application.Exit();
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
-    private void p1_MouseDown(object sender, MouseEventArgs e)
+    private void pnMain_MouseDown(object sender, MouseEventArgs e)
     {
         try
         {
@@ -259,13 +259,13 @@ public sealed class UpdateForm : System.Windows.Forms.Form
             TutucuOffset = e.Location;
 
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
-    private void p1_MouseMove(object sender, MouseEventArgs e)
+    private void pnMain_MouseMove(object sender, MouseEventArgs e)
     {
         try
         {
@@ -275,21 +275,21 @@ public sealed class UpdateForm : System.Windows.Forms.Form
                 this.Location = new Point(ekranaKonum.X - TutucuOffset.X, ekranaKonum.Y - TutucuOffset.Y);
             }
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
-    private void p1_MouseUp(object sender, MouseEventArgs e)
+    private void pnMain_MouseUp(object sender, MouseEventArgs e)
     {
         try
         {
             TutucuMouseDown = false;
         }
-        catch (Exception hta)
+        catch (Exception hata)
         {
-            Logger.AppendLog(hta.Message + Environment.NewLine + hta.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -307,29 +307,29 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         components = new Container();
         DataGridViewCellStyle cellStyle = new DataGridViewCellStyle();
         ComponentResourceManager resources = new ComponentResourceManager(typeof(UpdateForm));
-        pb = new ProgressBar();
+        progressBar = new ProgressBar();
         grid = new DataGridView();
-        bt1 = new Button();
+        btUpdate = new Button();
         bt2 = new Button();
         bt3 = new Button();
-        lb = new Label();
-        tm = new Timer(components);
+        lbStatus = new Label();
+        tmUpdate = new Timer(components);
         pbIcon = new PictureBox();
         pbTitle = new PictureBox();
-        p1 = new Panel();
-        pb8 = new PictureBox();
+        pnMain = new Panel();
+        pbClose = new PictureBox();
         ((ISupportInitialize)grid).BeginInit();
         ((ISupportInitialize)pbIcon).BeginInit();
         ((ISupportInitialize)pbTitle).BeginInit();
-        p1.SuspendLayout();
-        ((ISupportInitialize)pb8).BeginInit();
+        pnMain.SuspendLayout();
+        ((ISupportInitialize)pbClose).BeginInit();
         this.SuspendLayout();
 
-        pb.BackColor = Color.Lavender;
-        pb.Location = new Point(11, 434);
-        pb.Name = StringDecoder.Decode(818292048);
-        pb.Size = new Size(552, 15);
-        pb.TabIndex = 0;
+        progressBar.BackColor = Color.Lavender;
+        progressBar.Location = new Point(11, 434);
+        progressBar.Name = StringDecoder.Decode(818292048);
+        progressBar.Size = new Size(552, 15);
+        progressBar.TabIndex = 0;
 
         grid.AllowUserToResizeColumns = false;
         grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
@@ -360,18 +360,18 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         grid.Size = new Size(552, 300);
         grid.TabIndex = 70;
 
-        bt1.BackColor = Color.YellowGreen;
-        bt1.BackgroundImage = (Image)resources.GetObject(StringDecoder.Decode(818292002));
-        bt1.BackgroundImageLayout = ImageLayout.None;
-        bt1.ForeColor = Color.Black;
-        bt1.Location = new Point(197, 372);
-        bt1.Name = StringDecoder.Decode(818292173);
-        bt1.Size = new Size(180, 48);
-        bt1.TabIndex = 71;
-        bt1.Text = StringDecoder.Decode(818292184);
-        bt1.TextAlign = ContentAlignment.MiddleRight;
-        bt1.UseVisualStyleBackColor = false;
-        bt1.Click += new EventHandler(bt1_Click);
+        btUpdate.BackColor = Color.YellowGreen;
+        btUpdate.BackgroundImage = (Image)resources.GetObject(StringDecoder.Decode(818292002));
+        btUpdate.BackgroundImageLayout = ImageLayout.None;
+        btUpdate.ForeColor = Color.Black;
+        btUpdate.Location = new Point(197, 372);
+        btUpdate.Name = StringDecoder.Decode(818292173);
+        btUpdate.Size = new Size(180, 48);
+        btUpdate.TabIndex = 71;
+        btUpdate.Text = StringDecoder.Decode(818292184);
+        btUpdate.TextAlign = ContentAlignment.MiddleRight;
+        btUpdate.UseVisualStyleBackColor = false;
+        btUpdate.Click += new EventHandler(btUpdate_Click);
 
         bt2.BackColor = Color.LavenderBlush;
         bt2.BackgroundImage = (Image)resources.GetObject(StringDecoder.Decode(818292115));
@@ -399,16 +399,16 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         bt3.UseVisualStyleBackColor = false;
         bt3.Click += new EventHandler(bt3_Click);
 
-        lb.AutoSize = true;
-        lb.BackColor = Color.Transparent;
-        lb.Location = new Point(14, 452);
-        lb.Name = StringDecoder.Decode(818291451);
-        lb.Size = new Size(16, 13);
-        lb.TabIndex = 74;
-        lb.Text = StringDecoder.Decode(818291358);
+        lbStatus.AutoSize = true;
+        lbStatus.BackColor = Color.Transparent;
+        lbStatus.Location = new Point(14, 452);
+        lbStatus.Name = StringDecoder.Decode(818291451);
+        lbStatus.Size = new Size(16, 13);
+        lbStatus.TabIndex = 74;
+        lbStatus.Text = StringDecoder.Decode(818291358);
 
-        tm.Interval = 1000;
-        tm.Tick += new EventHandler(tm_Tick);
+        tmUpdate.Interval = 1000;
+        tmUpdate.Tick += new EventHandler(tmUpdate_Tick);
 
         pbIcon.BackColor = Color.Transparent;
         pbIcon.Image = (Image)resources.GetObject(StringDecoder.Decode(818291364));
@@ -428,41 +428,41 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         pbTitle.TabIndex = 76;
         pbTitle.TabStop = false;
 
-        p1.BackColor = Color.Transparent;
-        p1.BorderStyle = BorderStyle.FixedSingle;
-        p1.Controls.Add(pb8);
-        p1.Controls.Add(grid);
-        p1.Controls.Add(pbTitle);
-        p1.Controls.Add(pb);
-        p1.Controls.Add(pbIcon);
-        p1.Controls.Add(bt1);
-        p1.Controls.Add(lb);
-        p1.Controls.Add(bt2);
-        p1.Controls.Add(bt3);
-        p1.Location = new Point(0, 0);
-        p1.Name = StringDecoder.Decode(818291568);
-        p1.Size = new Size(575, 483);
-        p1.TabIndex = 77;
-        p1.MouseMove += new MouseEventHandler(p1_MouseMove);
-        p1.MouseDown += new MouseEventHandler(p1_MouseDown);
-        p1.MouseUp += new MouseEventHandler(p1_MouseUp);
+        pnMain.BackColor = Color.Transparent;
+        pnMain.BorderStyle = BorderStyle.FixedSingle;
+        pnMain.Controls.Add(pbClose);
+        pnMain.Controls.Add(grid);
+        pnMain.Controls.Add(pbTitle);
+        pnMain.Controls.Add(progressBar);
+        pnMain.Controls.Add(pbIcon);
+        pnMain.Controls.Add(btUpdate);
+        pnMain.Controls.Add(lbStatus);
+        pnMain.Controls.Add(bt2);
+        pnMain.Controls.Add(bt3);
+        pnMain.Location = new Point(0, 0);
+        pnMain.Name = StringDecoder.Decode(818291568);
+        pnMain.Size = new Size(575, 483);
+        pnMain.TabIndex = 77;
+        pnMain.MouseMove += new MouseEventHandler(pnMain_MouseMove);
+        pnMain.MouseDown += new MouseEventHandler(pnMain_MouseDown);
+        pnMain.MouseUp += new MouseEventHandler(pnMain_MouseUp);
 
-        pb8.Cursor = Cursors.Hand;
-        pb8.Image = (Image)resources.GetObject(StringDecoder.Decode(818291459));
-        pb8.Location = new Point(552, 3);
-        pb8.Name = StringDecoder.Decode(818291495);
-        pb8.Size = new Size(18, 18);
-        pb8.SizeMode = PictureBoxSizeMode.StretchImage;
-        pb8.TabIndex = 77;
-        pb8.TabStop = false;
-        pb8.Click += new EventHandler(pb8_Click);
+        pbClose.Cursor = Cursors.Hand;
+        pbClose.Image = (Image)resources.GetObject(StringDecoder.Decode(818291459));
+        pbClose.Location = new Point(552, 3);
+        pbClose.Name = StringDecoder.Decode(818291495);
+        pbClose.Size = new Size(18, 18);
+        pbClose.SizeMode = PictureBoxSizeMode.StretchImage;
+        pbClose.TabIndex = 77;
+        pbClose.TabStop = false;
+        pbClose.Click += new EventHandler(pbClose_Click);
 
         this.AutoScaleDimensions = new SizeF(6f, 13f);
         this.AutoScaleMode = AutoScaleMode.Font;
         this.BackColor = Color.WhiteSmoke;
         this.BackgroundImageLayout = ImageLayout.Stretch;
         this.ClientSize = new Size(575, 483);
-        this.Controls.Add(p1);
+        this.Controls.Add(pnMain);
         this.DoubleBuffered = true;
         this.FormBorderStyle = FormBorderStyle.None;
         this.Icon = (Icon)resources.GetObject(StringDecoder.Decode(818291505));
@@ -476,9 +476,9 @@ public sealed class UpdateForm : System.Windows.Forms.Form
         ((ISupportInitialize)grid).EndInit();
         ((ISupportInitialize)pbIcon).EndInit();
         ((ISupportInitialize)pbTitle).EndInit();
-        p1.ResumeLayout(false);
-        p1.PerformLayout();
-        ((ISupportInitialize)pb8).EndInit();
+        pnMain.ResumeLayout(false);
+        pnMain.PerformLayout();
+        ((ISupportInitialize)pbClose).EndInit();
         this.ResumeLayout(false);
     }
 }
