@@ -46,7 +46,7 @@ public sealed class CodeEntryForm : Form
             entryPanel.Top = this.Height / 2 - entryPanel.Height;
             entryPanel.Left = this.Width / 2 - entryPanel.Width / 2;
             infoPanel.Left = this.Width - (infoPanel.Width + 50);
-            titleLabel.Text = MainForm.ConfigValueTwo + Environment.NewLine + ResourceStrings.ResolveString(-1234007383);
+            titleLabel.Text = MainForm.TitleText + Environment.NewLine + ResourceStrings.ResolveString(-1234007383);
             titleLabel.Left = this.Width / 2 - titleLabel.Width / 2;
             LoadAccessSetting();
             LoadDisplaySettings();
@@ -116,10 +116,10 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996744), string.Empty, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996764), string.Empty, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996778), ResourceStrings.ResolveString(-1234004176), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
-                if (MainForm.ConfigValueOne == ResourceStrings.ResolveString(-1234004168))
+                if (MainForm.SoundSetting == ResourceStrings.ResolveString(-1234004168))
                 {
 
-                    SoundEffects.PlayFourthSound();
+                    SoundEffects.PlayNotFoundSound();
                 }
             }
             codeTextBox.Text = string.Empty;
@@ -243,18 +243,18 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996744), String.Empty, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996764), ResourceStrings.ResolveString(-1234008672) + kalanAbone + ResourceStrings.ResolveString(-1234008689), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996778), ResourceStrings.ResolveString(-1234004176), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
-                if (MainForm.ConfigValueOne == ResourceStrings.ResolveString(-1234004168))
+                if (MainForm.SoundSetting == ResourceStrings.ResolveString(-1234004168))
                 {
-                    SoundEffects.PlaySecondSound();
+                    SoundEffects.PlayWelcomeSound();
                 }
             }
             else
             {
                 resultLabel.Text = ResourceStrings.ResolveString(-1233997279);
 
-                if (MainForm.ConfigValueOne == ResourceStrings.ResolveString(-1234004168))
+                if (MainForm.SoundSetting == ResourceStrings.ResolveString(-1234004168))
                 {
-                    SoundEffects.PlayFirstSound();
+                    SoundEffects.PlayExpiredSound();
                 }
                 infoPanel.Visible = true;
                 daysLeftLabel.Text = ResourceStrings.ResolveString(-1233997302);
@@ -311,9 +311,9 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 }
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996764), ResourceStrings.ResolveString(-1234008672) + kalanAbone + ResourceStrings.ResolveString(-1234008689), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996778), ResourceStrings.ResolveString(-1234004176), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
-                if (MainForm.ConfigValueOne == ResourceStrings.ResolveString(-1234004168))
+                if (MainForm.SoundSetting == ResourceStrings.ResolveString(-1234004168))
                 {
-                    SoundEffects.PlaySecondSound();
+                    SoundEffects.PlayWelcomeSound();
                 }
                 resetTimer.Start();
             }

@@ -29,7 +29,7 @@ public sealed partial class LoginForm : Form
             // the form.
             pnGiris.Top = this.Height / 2 - pnGiris.Height;
             pnGiris.Left = this.Width / 2 - pnGiris.Width / 2;
-            lbBaslik.Text = MainForm.ConfigValueTwo + Environment.NewLine + "Lütfen kartınızı okutunuz.";
+            lbBaslik.Text = MainForm.TitleText + Environment.NewLine + "Lütfen kartınızı okutunuz.";
             lbBaslik.Left = this.Width / 2 - lbBaslik.Width / 2;
             AyarlariOku();
             tmSayac.Start();
@@ -95,18 +95,18 @@ public sealed partial class LoginForm : Form
             while (myReader.Read())
             {
                 bulundu = true;
-                MainForm.ConfigValueThree = myReader["Id"].ToString();
-                MainForm.ConfigValueFour = myReader["Ad"].ToString();
+                MainForm.ClubId = myReader["Id"].ToString();
+                MainForm.ClubName = myReader["Ad"].ToString();
                 anaForm = new MainForm2();
                 anaForm.Show();
             }
             if (!bulundu)
             {
                 lbMesaj.Text = "Kayıt bulunamadı!";
-                // The not-found sound plays only when MainForm.ConfigValueOne is "0".
-                if (MainForm.ConfigValueOne == "0")
+                // The not-found sound plays only when MainForm.SoundSetting is "0".
+                if (MainForm.SoundSetting == "0")
                 {
-                    SoundEffects.PlayFourthSound();
+                    SoundEffects.PlayNotFoundSound();
                 }
             }
             txKart.Text = "";

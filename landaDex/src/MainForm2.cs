@@ -75,7 +75,7 @@ public sealed class MainForm2 : Form
         {
             DataSet dataSet1;
             SqlConnection sqlCon = new SqlConnection(StartupConfig.ReadSettings());
-            string Query = ResourceStrings.ResolveString(-1234003946) + SqlText(MainForm.ConfigValueThree) + ResourceStrings.ResolveString(-1234008285);
+            string Query = ResourceStrings.ResolveString(-1234003946) + SqlText(MainForm.ClubId) + ResourceStrings.ResolveString(-1234008285);
 
             SqlDataAdapter mySqlDataAdapter = new SqlDataAdapter(Query, sqlCon);
             dataSet1 = new DataSet();
@@ -144,7 +144,7 @@ public sealed class MainForm2 : Form
 
 
 
-            Query = ResourceStrings.ResolveString(-1234008082) + SqlText(MainForm.ConfigValueThree) + ResourceStrings.ResolveString(-1234008504);
+            Query = ResourceStrings.ResolveString(-1234008082) + SqlText(MainForm.ClubId) + ResourceStrings.ResolveString(-1234008504);
 
             SqlCommand mySqlCommand = new SqlCommand(Query, mySqlConnection);
             mySqlDataReader = mySqlCommand.ExecuteReader();
@@ -348,7 +348,7 @@ public sealed class MainForm2 : Form
             string Query = "select *  from clubs where clubID=@clubID;";
 
             mySqlCommand = new SqlCommand(Query, mySqlConnection);
-            mySqlCommand.Parameters.AddWithValue("@clubID", Convert.ToString(MainForm.ConfigValueThree));
+            mySqlCommand.Parameters.AddWithValue("@clubID", MainForm.ClubId);
             sqldr = mySqlCommand.ExecuteReader();
             mevcutTutar = 0;
             while (sqldr.Read())
@@ -403,7 +403,7 @@ public sealed class MainForm2 : Form
             SqlCommand mySqlCommand = new SqlCommand(Query, mySqlConnection);
 
             mySqlCommand.Parameters.Add("@clubID", System.Data.SqlDbType.Int);
-            mySqlCommand.Parameters["@clubID"].Value = MainForm.ConfigValueThree;
+            mySqlCommand.Parameters["@clubID"].Value = MainForm.ClubId;
 
             mySqlCommand.Parameters.Add(ResourceStrings.ResolveString(-1234009808), System.Data.SqlDbType.Int);
             mySqlCommand.Parameters[ResourceStrings.ResolveString(-1234009808)].Value = musteriID;
@@ -528,10 +528,10 @@ public sealed class MainForm2 : Form
             LstUrunlerSelectPartialMethod();
             LstUrunlerMethod();
 
-            // Sounds play only when ConfigValueOne matches this resource value. The same check
+            // Sounds play only when SoundSetting matches this resource value. The same check
             // guards the refusal sound in btnSatisYap_Click.
-            if (MainForm.ConfigValueOne == ResourceStrings.ResolveString(-1234004168))
-                SoundEffects.PlaySecondSound();
+            if (MainForm.SoundSetting == ResourceStrings.ResolveString(-1234004168))
+                SoundEffects.PlayWelcomeSound();
         }
         catch (Exception hata)
         {
@@ -598,7 +598,7 @@ public sealed class MainForm2 : Form
             string Query = "select *  from clubs where clubID=@clubID;";
 
             SqlCommand mySqlCommand = new SqlCommand(Query, mySqlConnection);
-            mySqlCommand.Parameters.AddWithValue("@clubID", Convert.ToString(MainForm.ConfigValueThree));
+            mySqlCommand.Parameters.AddWithValue("@clubID", MainForm.ClubId);
             sqldr = mySqlCommand.ExecuteReader();
             toplamKasa = 0;
             // The last matching club row read supplies the balance. With no row, the balance stays
@@ -616,9 +616,9 @@ public sealed class MainForm2 : Form
             {
                 GelirMusteridenAl();
             }
-            else if (MainForm.ConfigValueOne == ResourceStrings.ResolveString(-1234004168))
+            else if (MainForm.SoundSetting == ResourceStrings.ResolveString(-1234004168))
             {
-                SoundEffects.PlayThirdSound();
+                SoundEffects.PlayInsufficientBalanceSound();
             }
         }
         catch (Exception hata)
@@ -797,7 +797,7 @@ public sealed class MainForm2 : Form
                 mySqlCommand.CommandText = "select *  from clubs where clubID=@clubID;";
                 // @clubID joins the parameters left over from the earlier product queries on the
                 // same command.
-                mySqlCommand.Parameters.AddWithValue("@clubID", Convert.ToString(MainForm.ConfigValueThree));
+                mySqlCommand.Parameters.AddWithValue("@clubID", MainForm.ClubId);
 
                 sqldr = mySqlCommand.ExecuteReader();
                 decimal toplamKasa = 0;

@@ -12,10 +12,10 @@ namespace landaDex
         {
             InitializeComponent();
         }
-        public static string ConfigValueThree = string.Empty;
-        public static string ConfigValueFour = string.Empty;
-        public static string ConfigValueTwo = string.Empty;
-        public static string ConfigValueOne = string.Empty;
+        public static string ClubId = string.Empty;
+        public static string ClubName = string.Empty;
+        public static string TitleText = string.Empty;
+        public static string SoundSetting = string.Empty;
 
         string startupPath = Application.StartupPath;
 
@@ -63,14 +63,14 @@ namespace landaDex
             {
                 StringBuilder modeBuilder;
 
-                StringBuilder firstValueBuilder = new StringBuilder(255);
-                GetPrivateProfileString(ResourceStrings.ResolveString(-1234007450), ResourceStrings.ResolveString(-1234007468), string.Empty, firstValueBuilder, 255, startupPath + ResourceStrings.ResolveString(-1234004724));
-                ConfigValueOne = firstValueBuilder.ToString();
+                StringBuilder soundSettingBuilder = new StringBuilder(255);
+                GetPrivateProfileString(ResourceStrings.ResolveString(-1234007450), ResourceStrings.ResolveString(-1234007468), string.Empty, soundSettingBuilder, 255, startupPath + ResourceStrings.ResolveString(-1234004724));
+                SoundSetting = soundSettingBuilder.ToString();
 
 
-                StringBuilder secondValueBuilder = new StringBuilder(255);
-                GetPrivateProfileString(ResourceStrings.ResolveString(-1234007450), ResourceStrings.ResolveString(-1234007478), string.Empty, secondValueBuilder, 255, startupPath + ResourceStrings.ResolveString(-1234004724));
-                ConfigValueTwo = secondValueBuilder.ToString();
+                StringBuilder titleTextBuilder = new StringBuilder(255);
+                GetPrivateProfileString(ResourceStrings.ResolveString(-1234007450), ResourceStrings.ResolveString(-1234007478), string.Empty, titleTextBuilder, 255, startupPath + ResourceStrings.ResolveString(-1234004724));
+                TitleText = titleTextBuilder.ToString();
 
 
                 modeBuilder = new StringBuilder(255);
