@@ -8,15 +8,15 @@ using landaDex;
 public sealed class MainForm2 : Form
 {
     private System.ComponentModel.IContainer components;
-    private GroupBox gb_musteriler;
     private GroupBox gb_urunler;
-    private GroupBox groupBox2;
+    private GroupBox gb_satislar;
+    private GroupBox gb_seciliUrun;
     private DataGridView lstUrunler;
     private TextBox txtUrunArama;
     private Button btnSatisYap;
     private Label lblUrunFiyat;
     private Label lblUrunAdi;
-    private GroupBox gb_musteriSec;
+    private GroupBox gb_abone;
     private PictureBox picAbone;
     private Label lblMusteriAdi;
     private Label lblKalanGun;
@@ -30,17 +30,17 @@ public sealed class MainForm2 : Form
     private Label lblAboneTarih;
 
     //String veriables
-    string musteriID = string.Empty;
-    string aboneID = string.Empty;
+    string urunID = string.Empty;
+    string satisID = string.Empty;
     string ucret = string.Empty;
-    string odenenYer = string.Empty;
-    string odemeSecenegi = string.Empty;
+    string satilanUrunAdi = string.Empty;
+    string onayUrunAdi = string.Empty;
 
     public MainForm2()
     {
         InitializeComponent();
     }
-    #region MyPartialMethods
+    #region Methods
 
     /// <summary>
     /// Doubles each single quote so a value can sit inside a quoted SQL literal built by
@@ -69,7 +69,7 @@ public sealed class MainForm2 : Form
         }
 
     }
-    void LstUrunlerMethod()
+    void SatislariListele()
     {
         try
         {
@@ -81,8 +81,7 @@ public sealed class MainForm2 : Form
             dataSet1 = new DataSet();
             mySqlDataAdapter.Fill(dataSet1, "uruns");
 
-            // This fills lst_satislarim, the sales list, even though the method name suggests
-            // products. The column indexes below assume at least seven columns come back.
+            // The column indexes below assume at least seven columns come back.
             lst_satislarim.DataSource = dataSet1.Tables[0];
             lst_satislarim.Columns[0].Visible = false;
             lst_satislarim.Columns[1].Visible = false;
@@ -98,7 +97,7 @@ public sealed class MainForm2 : Form
         }
 
     }
-    void LstUrunlerSecilenPartialMethod()
+    void SecilenUrunuGoster()
     {
         try
         {
@@ -112,7 +111,7 @@ public sealed class MainForm2 : Form
             Query = "select *  from uruns where siraID=@siraID;";
 
             SqlCommand mySqlCommand = new SqlCommand(Query, mySqlConnection);
-            mySqlCommand.Parameters.AddWithValue("@siraID", musteriID);
+            mySqlCommand.Parameters.AddWithValue("@siraID", urunID);
             mySqlDataReader = mySqlCommand.ExecuteReader();
             while (mySqlDataReader.Read())
             {
@@ -133,7 +132,7 @@ public sealed class MainForm2 : Form
         }
 
     }
-    void LstMusteriMethod()
+    void AboneBilgisiniOku()
     {
         try
         {
@@ -281,7 +280,7 @@ public sealed class MainForm2 : Form
             Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
-    void LstUrunlerSelectPartialMethod()
+    void UrunleriListele()
     {
         try
         {
@@ -317,7 +316,7 @@ public sealed class MainForm2 : Form
 
             //listele
             lstUrunler.DataSource = dataSet1.Tables[0];
-            // Column 0 is hidden but still read by lstUrunler_CellClick_1 as the product key.
+            // Column 0 is hidden but still read by lstUrunler_CellClick as the product key.
             lstUrunler.DataSource = dataSet1.Tables[0];
             
             //duzenle
@@ -336,7 +335,7 @@ public sealed class MainForm2 : Form
     /// Reads the club balance and then writes back the balance minus ucret. The read and the write
     /// use separate connections, with no transaction between them.
     /// </summary>
-    void GeliriUrunlerdenDus()
+    void KasadanDus()
     {
         try
         {
@@ -392,7 +391,7 @@ public sealed class MainForm2 : Form
             Logger.AppendLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
-    void GelirMusteridenAl()
+    void SatisKaydet()
     {
         try
         {
@@ -406,7 +405,7 @@ public sealed class MainForm2 : Form
             mySqlCommand.Parameters["@clubID"].Value = MainForm.ClubId;
 
             mySqlCommand.Parameters.Add(ResourceStrings.ResolveString(-1234009808), System.Data.SqlDbType.Int);
-            mySqlCommand.Parameters[ResourceStrings.ResolveString(-1234009808)].Value = musteriID;
+            mySqlCommand.Parameters[ResourceStrings.ResolveString(-1234009808)].Value = urunID;
 
             mySqlCommand.Parameters.Add(ResourceStrings.ResolveString(-1234009818), System.Data.SqlDbType.Decimal);
             mySqlCommand.Parameters[ResourceStrings.ResolveString(-1234009818)].Value = Convert.ToSingle(ucret);
@@ -429,10 +428,10 @@ public sealed class MainForm2 : Form
             // Order of a sale: the sale row is inserted first, then the balance is lowered, then
             // stock is lowered, then both lists are reloaded. A failure part way leaves the
             // earlier steps in place, because each step commits on its own.
-            GeliriUrunlerdenDus();
-            durumGuncelle();
-            LstUrunlerMethod();
-            LstMusteriMethod();
+            KasadanDus();
+            StokDus();
+            SatislariListele();
+            AboneBilgisiniOku();
 
         }
         catch (Exception hata)
@@ -441,26 +440,26 @@ public sealed class MainForm2 : Form
         }
     }
     /// <summary>
-    /// Reads the stock of the product keyed by musteriID, then writes that stock minus one.
+    /// Reads the stock of the product keyed by urunID, then writes that stock minus one.
     /// </summary>
-    void durumGuncelle()
+    void StokDus()
     {
         try
         {
             SqlConnection mySqlConnection = new SqlConnection(StartupConfig.ReadSettings());
             mySqlConnection.Open();
             SqlCommand mySqlCommand;
-            int mevcutUrunReisSayisi;
+            int mevcutUrunAdeti;
             SqlDataReader sqldr;
             string Query = "select *  from uruns where siraID=@siraID;";
 
             mySqlCommand = new SqlCommand(Query, mySqlConnection);
-            mySqlCommand.Parameters.AddWithValue("@siraID", musteriID);
+            mySqlCommand.Parameters.AddWithValue("@siraID", urunID);
             sqldr = mySqlCommand.ExecuteReader();
-            mevcutUrunReisSayisi = 0;
+            mevcutUrunAdeti = 0;
             while (sqldr.Read())
             {
-                mevcutUrunReisSayisi = Convert.ToInt32(sqldr["urunAdeti"].ToString());
+                mevcutUrunAdeti = Convert.ToInt32(sqldr["urunAdeti"].ToString());
             }
             mySqlConnection.Close();
             mySqlConnection.Dispose();
@@ -481,8 +480,8 @@ public sealed class MainForm2 : Form
 
             mySqlCommand.Parameters.Add("@urunAdeti", System.Data.SqlDbType.VarChar);
             // Stock drops by exactly one per sale. The value goes to the column as VarChar.
-            mevcutUrunReisSayisi = --mevcutUrunReisSayisi;
-            mySqlCommand.Parameters["@urunAdeti"].Value = mevcutUrunReisSayisi;
+            mevcutUrunAdeti = --mevcutUrunAdeti;
+            mySqlCommand.Parameters["@urunAdeti"].Value = mevcutUrunAdeti;
 
 
             mySqlCommand.ExecuteNonQuery();
@@ -504,29 +503,29 @@ public sealed class MainForm2 : Form
     #region EventHandlers
 
 
-    private void Form1_Load(object sender, EventArgs e)
+    private void MainForm2_Load(object sender, EventArgs e)
     {
         try
         {
             // Sizes are derived from the form's own size, since the form opens maximized without a
             // border. The design-time sizes only hold until Load runs.
-            gb_musteriler.Height = this.Height - 25;
-            lstUrunler.Height = gb_musteriler.Height - 100;
-            btnSatisYap.Top = gb_musteriler.Height - 43;
+            gb_urunler.Height = this.Height - 25;
+            lstUrunler.Height = gb_urunler.Height - 100;
+            btnSatisYap.Top = gb_urunler.Height - 43;
 
 
-            gb_urunler.Height = Height - 159;
-            gb_urunler.Width = Width - gb_musteriler.Width - 28;
-            groupBox2.Width = gb_urunler.Width / 2;
+            gb_satislar.Height = Height - 159;
+            gb_satislar.Width = Width - gb_urunler.Width - 28;
+            gb_seciliUrun.Width = gb_satislar.Width / 2;
 
-            gb_musteriSec.Left = groupBox2.Left + groupBox2.Width + 5;
-            gb_musteriSec.Width = gb_urunler.Width / 2 - 5;
+            gb_abone.Left = gb_seciliUrun.Left + gb_seciliUrun.Width + 5;
+            gb_abone.Width = gb_satislar.Width / 2 - 5;
 
             // Runs after the layout sizing, so the grids get their rows once their final sizes are
             // set.
-            LstMusteriMethod();
-            LstUrunlerSelectPartialMethod();
-            LstUrunlerMethod();
+            AboneBilgisiniOku();
+            UrunleriListele();
+            SatislariListele();
 
             // Sounds play only when SoundSetting matches this resource value. The same check
             // guards the refusal sound in btnSatisYap_Click.
@@ -561,7 +560,7 @@ public sealed class MainForm2 : Form
     {
         try
         {
-            LstUrunlerSelectPartialMethod();
+            UrunleriListele();
         }
         catch (Exception)
         {
@@ -570,16 +569,16 @@ public sealed class MainForm2 : Form
 
 
     }
-    private void lstUrunler_CellClick_1(object sender, DataGridViewCellEventArgs e)
+    private void lstUrunler_CellClick(object sender, DataGridViewCellEventArgs e)
     {
         try
         {
-            // musteriID holds the product's key from hidden column 0. It is then used as @siraID
+            // urunID holds the product's key from hidden column 0. It is then used as @siraID
             // in the product lookups and in the stock update.
-            musteriID = lstUrunler.Rows[e.RowIndex].Cells[0].Value.ToString();
+            urunID = lstUrunler.Rows[e.RowIndex].Cells[0].Value.ToString();
 
 
-            LstUrunlerSecilenPartialMethod();
+            SecilenUrunuGoster();
         }
         catch (Exception hata)
         {
@@ -614,7 +613,7 @@ public sealed class MainForm2 : Form
             // error is only logged.
             if (toplamKasa >= Convert.ToSingle(ucret))
             {
-                GelirMusteridenAl();
+                SatisKaydet();
             }
             else if (MainForm.SoundSetting == ResourceStrings.ResolveString(-1234004168))
             {
@@ -662,12 +661,12 @@ public sealed class MainForm2 : Form
     {
         try
         {
-            // Cells 0 and 1 are read here even though LstUrunlerMethod hides those columns. Cell 1
+            // Cells 0 and 1 are read here even though SatislariListele hides those columns. Cell 1
             // is used later as the product name when stock is restored, and cell 3 appears in the
             // confirmation text.
-            aboneID = lst_satislarim.Rows[e.RowIndex].Cells[0].Value.ToString();
-            odenenYer = lst_satislarim.Rows[e.RowIndex].Cells[1].Value.ToString();
-            odemeSecenegi = lst_satislarim.Rows[e.RowIndex].Cells[3].Value.ToString();
+            satisID = lst_satislarim.Rows[e.RowIndex].Cells[0].Value.ToString();
+            satilanUrunAdi = lst_satislarim.Rows[e.RowIndex].Cells[1].Value.ToString();
+            onayUrunAdi = lst_satislarim.Rows[e.RowIndex].Cells[3].Value.ToString();
         }
         catch (Exception hata)
         {
@@ -685,7 +684,7 @@ public sealed class MainForm2 : Form
 
             // Only sales dated today, by year, month and day, are found for the selected sale id.
             // Older sales lead to the message below.
-            query = ResourceStrings.ResolveString(-1234010067) + DateTime.Now.Year.ToString() + ResourceStrings.ResolveString(-1234010009) + DateTime.Now.Month.ToString() + ResourceStrings.ResolveString(-1234010009) + DateTime.Now.Day.ToString() + ResourceStrings.ResolveString(-1234010017) + SqlText(aboneID) + "';";
+            query = ResourceStrings.ResolveString(-1234010067) + DateTime.Now.Year.ToString() + ResourceStrings.ResolveString(-1234010009) + DateTime.Now.Month.ToString() + ResourceStrings.ResolveString(-1234010009) + DateTime.Now.Day.ToString() + ResourceStrings.ResolveString(-1234010017) + SqlText(satisID) + "';";
 
 
             int sqlSorgu = 0;
@@ -697,7 +696,7 @@ public sealed class MainForm2 : Form
             while (dr1.Read())
             {
                 sqlSorgu = 1;
-                SorguSonucu();
+                SatisiIptalEt();
                 break;
             }
             sqlCon.Close();
@@ -718,14 +717,14 @@ public sealed class MainForm2 : Form
     /// Runs only after a matching sale for today was found. Each step reopens the same connection
     /// object, and a "No" answer changes nothing.
     /// </summary>
-    private void SorguSonucu()
+    private void SatisiIptalEt()
     {
         try
         {
             SqlConnection mySqlConnection;
             SqlCommand mySqlCommand;
             SqlDataReader sqldr;
-            DialogResult dialogResult = MessageBox.Show(ResourceStrings.ResolveString(-1234009913) + odemeSecenegi + " adlı ürünün satış işlemi iptal edilip müşterinin parasını iade edeceksiniz. Onaylıyor musunuz?", "Onay Kutusu", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+            DialogResult dialogResult = MessageBox.Show(ResourceStrings.ResolveString(-1234009913) + onayUrunAdi + " adlı ürünün satış işlemi iptal edilip müşterinin parasını iade edeceksiniz. Onaylıyor musunuz?", "Onay Kutusu", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
             if (dialogResult == DialogResult.Yes)
 
             {
@@ -739,7 +738,7 @@ public sealed class MainForm2 : Form
                 mySqlCommand = new SqlCommand(Query, mySqlConnection);
                 // The sale row is deleted before stock and balance are restored. If a later step
                 // fails, the sale is gone but the refund is incomplete.
-                mySqlCommand.Parameters.AddWithValue("@SalesIdNumber", aboneID);
+                mySqlCommand.Parameters.AddWithValue("@SalesIdNumber", satisID);
                 mySqlCommand.ExecuteNonQuery();
                 mySqlConnection.Close();
                 mySqlConnection.Dispose();
@@ -755,18 +754,18 @@ public sealed class MainForm2 : Form
                 mySqlCommand.CommandText = "select *  from uruns where urunAdi=@urunAdi;";
                 // The reused command still carries @SalesIdNumber, and @urunAdi is added alongside
                 // it. The product is found by name, so when names repeat, the last row read wins.
-                mySqlCommand.Parameters.AddWithValue("@urunAdi", odenenYer);
+                mySqlCommand.Parameters.AddWithValue("@urunAdi", satilanUrunAdi);
 
                 sqldr = mySqlCommand.ExecuteReader();
-                int eklenecekReisSayisi = 0;
+                int eklenecekUrunAdeti = 0;
                 decimal sonUcret = 0;
                 while (sqldr.Read())
                 {
-                    eklenecekReisSayisi = Convert.ToInt32(sqldr["urunAdeti"].ToString());
+                    eklenecekUrunAdeti = Convert.ToInt32(sqldr["urunAdeti"].ToString());
                     sonUcret = Convert.ToDecimal(sqldr["urunFiyat"].ToString());
                 }
                 // Cancelling puts exactly one unit back.
-                eklenecekReisSayisi = ++eklenecekReisSayisi;
+                eklenecekUrunAdeti = ++eklenecekUrunAdeti;
 
                 mySqlConnection.Dispose();
                 mySqlCommand.Dispose();
@@ -780,7 +779,7 @@ public sealed class MainForm2 : Form
                 mySqlConnection.Open();
                 mySqlCommand.Connection = mySqlConnection;
                 mySqlCommand.CommandText = "update uruns set urunAdeti=@urunAdeti WHERE urunAdi = @urunAdi;";
-                mySqlCommand.Parameters.AddWithValue("@urunAdeti", eklenecekReisSayisi.ToString());
+                mySqlCommand.Parameters.AddWithValue("@urunAdeti", eklenecekUrunAdeti.ToString());
                 mySqlCommand.ExecuteNonQuery();
                 mySqlConnection.Close();
                 mySqlConnection.Dispose();
@@ -827,8 +826,8 @@ public sealed class MainForm2 : Form
                 mySqlConnection.Close();
 
 
-                LstUrunlerMethod();
-                LstMusteriMethod();
+                SatislariListele();
+                AboneBilgisiniOku();
             }
             else
             {
@@ -888,19 +887,19 @@ public sealed class MainForm2 : Form
         DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
         DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm2));
-        this.gb_musteriler = new GroupBox();
+        this.gb_urunler = new GroupBox();
         this.btnUruneGit = new Button();
         this.txtUrunArama = new TextBox();
         this.lstUrunler = new DataGridView();
         this.btnSatisYap = new Button();
-        this.gb_urunler = new GroupBox();
+        this.gb_satislar = new GroupBox();
         this.lst_satislarim = new DataGridView();
         this.contextMenuSatislar = new ContextMenuStrip(this.components);
         this.tsmSatisIptal = new ToolStripMenuItem();
-        this.groupBox2 = new GroupBox();
+        this.gb_seciliUrun = new GroupBox();
         this.lblUrunFiyat = new Label();
         this.lblUrunAdi = new Label();
-        this.gb_musteriSec = new GroupBox();
+        this.gb_abone = new GroupBox();
         this.lblAboneTarih = new Label();
         this.lblXTiklama = new Label();
         this.picKapat = new PictureBox();
@@ -908,30 +907,30 @@ public sealed class MainForm2 : Form
         this.picAbone = new PictureBox();
         this.lblMusteriAdi = new Label();
         this.lblKalanGun = new Label();
-        this.gb_musteriler.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.lstUrunler)).BeginInit();
         this.gb_urunler.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize)(this.lstUrunler)).BeginInit();
+        this.gb_satislar.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.lst_satislarim)).BeginInit();
         this.contextMenuSatislar.SuspendLayout();
-        this.groupBox2.SuspendLayout();
-        this.gb_musteriSec.SuspendLayout();
+        this.gb_seciliUrun.SuspendLayout();
+        this.gb_abone.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.picKapat)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.picAbone)).BeginInit();
         this.SuspendLayout();
         // 
-        // gb_musteriler
+        // gb_urunler
         // 
-        this.gb_musteriler.Controls.Add(this.btnUruneGit);
-        this.gb_musteriler.Controls.Add(this.txtUrunArama);
-        this.gb_musteriler.Controls.Add(this.lstUrunler);
-        this.gb_musteriler.Controls.Add(this.btnSatisYap);
-        this.gb_musteriler.ForeColor = System.Drawing.Color.Black;
-        this.gb_musteriler.Location = new System.Drawing.Point(12, 12);
-        this.gb_musteriler.Name = ResourceStrings.ResolveString(-1234006276);
-        this.gb_musteriler.Size = new System.Drawing.Size(351, 486);
-        this.gb_musteriler.TabIndex = 0;
-        this.gb_musteriler.TabStop = false;
-        this.gb_musteriler.Text = ResourceStrings.ResolveString(-1234006294);
+        this.gb_urunler.Controls.Add(this.btnUruneGit);
+        this.gb_urunler.Controls.Add(this.txtUrunArama);
+        this.gb_urunler.Controls.Add(this.lstUrunler);
+        this.gb_urunler.Controls.Add(this.btnSatisYap);
+        this.gb_urunler.ForeColor = System.Drawing.Color.Black;
+        this.gb_urunler.Location = new System.Drawing.Point(12, 12);
+        this.gb_urunler.Name = ResourceStrings.ResolveString(-1234006276);
+        this.gb_urunler.Size = new System.Drawing.Size(351, 486);
+        this.gb_urunler.TabIndex = 0;
+        this.gb_urunler.TabStop = false;
+        this.gb_urunler.Text = ResourceStrings.ResolveString(-1234006294);
         // 
         // btnUruneGit
         // 
@@ -991,7 +990,7 @@ public sealed class MainForm2 : Form
         this.lstUrunler.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.lstUrunler.Size = new System.Drawing.Size(339, 388);
         this.lstUrunler.TabIndex = 50;
-        this.lstUrunler.CellClick += new DataGridViewCellEventHandler(this.lstUrunler_CellClick_1);
+        this.lstUrunler.CellClick += new DataGridViewCellEventHandler(this.lstUrunler_CellClick);
         // 
         // btnSatisYap
         // 
@@ -1004,16 +1003,16 @@ public sealed class MainForm2 : Form
         this.btnSatisYap.UseVisualStyleBackColor = true;
         this.btnSatisYap.Click += new EventHandler(this.btnSatisYap_Click);
         // 
-        // gb_urunler
+        // gb_satislar
         // 
-        this.gb_urunler.Controls.Add(this.lst_satislarim);
-        this.gb_urunler.ForeColor = System.Drawing.Color.Black;
-        this.gb_urunler.Location = new System.Drawing.Point(369, 148);
-        this.gb_urunler.Name = ResourceStrings.ResolveString(-1234006703);
-        this.gb_urunler.Size = new System.Drawing.Size(614, 344);
-        this.gb_urunler.TabIndex = 1;
-        this.gb_urunler.TabStop = false;
-        this.gb_urunler.Text = ResourceStrings.ResolveString(-1234006605);
+        this.gb_satislar.Controls.Add(this.lst_satislarim);
+        this.gb_satislar.ForeColor = System.Drawing.Color.Black;
+        this.gb_satislar.Location = new System.Drawing.Point(369, 148);
+        this.gb_satislar.Name = ResourceStrings.ResolveString(-1234006703);
+        this.gb_satislar.Size = new System.Drawing.Size(614, 344);
+        this.gb_satislar.TabIndex = 1;
+        this.gb_satislar.TabStop = false;
+        this.gb_satislar.Text = ResourceStrings.ResolveString(-1234006605);
         // 
         // lst_satislarim
         // 
@@ -1070,17 +1069,17 @@ public sealed class MainForm2 : Form
         this.tsmSatisIptal.Text = ResourceStrings.ResolveString(-1234006957);
         this.tsmSatisIptal.Click += new EventHandler(this.tsmSatisIptal_Click);
         // 
-        // groupBox2
+        // gb_seciliUrun
         // 
-        this.groupBox2.Controls.Add(this.lblUrunFiyat);
-        this.groupBox2.Controls.Add(this.lblUrunAdi);
-        this.groupBox2.ForeColor = System.Drawing.Color.Black;
-        this.groupBox2.Location = new System.Drawing.Point(369, 12);
-        this.groupBox2.Name = ResourceStrings.ResolveString(-1234006884);
-        this.groupBox2.Size = new System.Drawing.Size(275, 130);
-        this.groupBox2.TabIndex = 1;
-        this.groupBox2.TabStop = false;
-        this.groupBox2.Text = ResourceStrings.ResolveString(-1234006907);
+        this.gb_seciliUrun.Controls.Add(this.lblUrunFiyat);
+        this.gb_seciliUrun.Controls.Add(this.lblUrunAdi);
+        this.gb_seciliUrun.ForeColor = System.Drawing.Color.Black;
+        this.gb_seciliUrun.Location = new System.Drawing.Point(369, 12);
+        this.gb_seciliUrun.Name = ResourceStrings.ResolveString(-1234006884);
+        this.gb_seciliUrun.Size = new System.Drawing.Size(275, 130);
+        this.gb_seciliUrun.TabIndex = 1;
+        this.gb_seciliUrun.TabStop = false;
+        this.gb_seciliUrun.Text = ResourceStrings.ResolveString(-1234006907);
         // 
         // lblUrunFiyat
         // 
@@ -1104,22 +1103,22 @@ public sealed class MainForm2 : Form
         this.lblUrunAdi.TabIndex = 0;
         this.lblUrunAdi.Text = "Ürün Adı: ";
         // 
-        // gb_musteriSec
+        // gb_abone
         // 
-        this.gb_musteriSec.Controls.Add(this.lblAboneTarih);
-        this.gb_musteriSec.Controls.Add(this.lblXTiklama);
-        this.gb_musteriSec.Controls.Add(this.picKapat);
-        this.gb_musteriSec.Controls.Add(this.lblAboneFiyat);
-        this.gb_musteriSec.Controls.Add(this.picAbone);
-        this.gb_musteriSec.Controls.Add(this.lblMusteriAdi);
-        this.gb_musteriSec.Controls.Add(this.lblKalanGun);
-        this.gb_musteriSec.ForeColor = System.Drawing.Color.Black;
-        this.gb_musteriSec.Location = new System.Drawing.Point(650, 12);
-        this.gb_musteriSec.Name = ResourceStrings.ResolveString(-1234006839);
-        this.gb_musteriSec.Size = new System.Drawing.Size(333, 130);
-        this.gb_musteriSec.TabIndex = 3;
-        this.gb_musteriSec.TabStop = false;
-        this.gb_musteriSec.Text = ResourceStrings.ResolveString(-1234007245);
+        this.gb_abone.Controls.Add(this.lblAboneTarih);
+        this.gb_abone.Controls.Add(this.lblXTiklama);
+        this.gb_abone.Controls.Add(this.picKapat);
+        this.gb_abone.Controls.Add(this.lblAboneFiyat);
+        this.gb_abone.Controls.Add(this.picAbone);
+        this.gb_abone.Controls.Add(this.lblMusteriAdi);
+        this.gb_abone.Controls.Add(this.lblKalanGun);
+        this.gb_abone.ForeColor = System.Drawing.Color.Black;
+        this.gb_abone.Location = new System.Drawing.Point(650, 12);
+        this.gb_abone.Name = ResourceStrings.ResolveString(-1234006839);
+        this.gb_abone.Size = new System.Drawing.Size(333, 130);
+        this.gb_abone.TabIndex = 3;
+        this.gb_abone.TabStop = false;
+        this.gb_abone.Text = ResourceStrings.ResolveString(-1234007245);
         // 
         // lblAboneTarih
         // 
@@ -1206,10 +1205,10 @@ public sealed class MainForm2 : Form
         this.AutoScaleMode = AutoScaleMode.Font;
         this.BackColor = System.Drawing.Color.WhiteSmoke;
         this.ClientSize = new System.Drawing.Size(990, 510);
-        this.Controls.Add(this.gb_musteriSec);
-        this.Controls.Add(this.groupBox2);
+        this.Controls.Add(this.gb_abone);
+        this.Controls.Add(this.gb_seciliUrun);
+        this.Controls.Add(this.gb_satislar);
         this.Controls.Add(this.gb_urunler);
-        this.Controls.Add(this.gb_musteriler);
         this.FormBorderStyle = FormBorderStyle.None;
         this.Icon = ((System.Drawing.Icon)(resources.GetObject(ResourceStrings.ResolveString(-1234002228))));
         this.Name = ResourceStrings.ResolveString(-1234002476);
@@ -1217,17 +1216,17 @@ public sealed class MainForm2 : Form
         this.StartPosition = FormStartPosition.CenterScreen;
         this.Text = ResourceStrings.ResolveString(-1234007551);
         this.WindowState = FormWindowState.Maximized;
-        this.Load += new EventHandler(this.Form1_Load);
-        this.gb_musteriler.ResumeLayout(false);
-        this.gb_musteriler.PerformLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.lstUrunler)).EndInit();
+        this.Load += new EventHandler(this.MainForm2_Load);
         this.gb_urunler.ResumeLayout(false);
+        this.gb_urunler.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize)(this.lstUrunler)).EndInit();
+        this.gb_satislar.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.lst_satislarim)).EndInit();
         this.contextMenuSatislar.ResumeLayout(false);
-        this.groupBox2.ResumeLayout(false);
-        this.groupBox2.PerformLayout();
-        this.gb_musteriSec.ResumeLayout(false);
-        this.gb_musteriSec.PerformLayout();
+        this.gb_seciliUrun.ResumeLayout(false);
+        this.gb_seciliUrun.PerformLayout();
+        this.gb_abone.ResumeLayout(false);
+        this.gb_abone.PerformLayout();
         ((System.ComponentModel.ISupportInitialize)(this.picKapat)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.picAbone)).EndInit();
         this.ResumeLayout(false);
