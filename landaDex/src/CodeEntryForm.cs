@@ -92,7 +92,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             SqlDataReader dr;
             SqlConnection baglanti;
             baglanti = new SqlConnection(StartupConfig.ReadSettings()); baglanti.Open();
-            String sorgu = codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234004168)).ToString();
+            String sorgu;
             if (codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234004168)) != -1 || codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234004176)) != -1 || codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234002487)) != -1 || codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234002495)) != -1 || codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234002887)) != -1 || codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234002895)) != -1 || codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234002903)) != -1 || codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234002911)) != -1 || codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234002919)) != -1 || codeTextBox.Text.IndexOf(ResourceStrings.ResolveString(-1234002927)) != -1)
             {
                 sorgu = ResourceStrings.ResolveString(-1233995808) + EscapeSqlValue(codeTextBox.Text) + ResourceStrings.ResolveString(-1233996099);
@@ -133,7 +133,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
         }
     }
 
-    private void EvaluateMember(string kimlik, string barkod, string tur, string aboneGun, string pasifTarih, string isDeger, string gelmeOrani, string usere, string cinsiyet, string kalanAbone)
+    private void EvaluateMember(string kimlik, string barkod, string tur, string aboneGun, string pasifTarih, string kalanSeans, string grup, string baslangicTarihi, string bitisTarihi, string kalanAbone)
     {
         try
         {
@@ -154,19 +154,19 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996778), ResourceStrings.ResolveString(-1234004176), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 }
             }
-            else if (tur == ResourceStrings.ResolveString(-1234008730) && Convert.ToInt32(isDeger) >= 1)
+            else if (tur == ResourceStrings.ResolveString(-1234008730) && Convert.ToInt32(kalanSeans) >= 1)
             {
-                if (DateValidator.IsWithinValidity(kimlik, gelmeOrani, usere, cinsiyet))
+                if (DateValidator.IsWithinValidity(kimlik, grup, baslangicTarihi, bitisTarihi))
                 {
-                    ProcessSessionSubscription(kimlik, barkod, tur, Convert.ToInt32(isDeger), kalanAbone, gelmeOrani, usere, cinsiyet);
+                    ProcessSessionSubscription(kimlik, barkod, tur, Convert.ToInt32(kalanSeans), kalanAbone, grup, baslangicTarihi, bitisTarihi);
                 }
                 else
                 {
                     SplashForm mesaj; mesaj = new SplashForm();
-                    mesaj.MessageLabel.Text = Convert.ToDateTime(usere).ToShortDateString() + ResourceStrings.ResolveString(-1233996548) + Convert.ToDateTime(cinsiyet).ToShortDateString() + ResourceStrings.ResolveString(-1233996554) + isDeger + ResourceStrings.ResolveString(-1233997035) + kalanAbone + ResourceStrings.ResolveString(-1234008689);
+                    mesaj.MessageLabel.Text = Convert.ToDateTime(baslangicTarihi).ToShortDateString() + ResourceStrings.ResolveString(-1233996548) + Convert.ToDateTime(bitisTarihi).ToShortDateString() + ResourceStrings.ResolveString(-1233996554) + kalanSeans + ResourceStrings.ResolveString(-1233997035) + kalanAbone + ResourceStrings.ResolveString(-1234008689);
                     mesaj.Show();
-                    WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996381), Convert.ToDateTime(usere).ToShortDateString() + ResourceStrings.ResolveString(-1233996548) + Convert.ToDateTime(cinsiyet).ToShortDateString() + ResourceStrings.ResolveString(-1233996931), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
-                    WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996338), ResourceStrings.ResolveString(-1234009054) + isDeger, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
+                    WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996381), Convert.ToDateTime(baslangicTarihi).ToShortDateString() + ResourceStrings.ResolveString(-1233996548) + Convert.ToDateTime(bitisTarihi).ToShortDateString() + ResourceStrings.ResolveString(-1233996931), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
+                    WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996338), ResourceStrings.ResolveString(-1234009054) + kalanSeans, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996744), String.Empty, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996764), ResourceStrings.ResolveString(-1234008672) + kalanAbone + ResourceStrings.ResolveString(-1234008689), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996778), ResourceStrings.ResolveString(-1234004176), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
@@ -237,7 +237,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 daysLeftLabel.Text = ResourceStrings.ResolveString(-1234009054) + Convert.ToString(aboneGun - fark.Days) + ResourceStrings.ResolveString(-1234009080);
                 remainingLabel.Text = ResourceStrings.ResolveString(-1234008672) + kalanAbone + ResourceStrings.ResolveString(-1234008689);
                 dateInfoLabel.Text = ResourceStrings.ResolveString(-1234008964) + pasifTarih.ToShortDateString();
-                LogEntry(kimlik, ResourceStrings.ResolveString(-1233997265), Convert.ToInt32(aboneGun - fark.Days), kalanAbone);
+                LogEntry(kimlik, ResourceStrings.ResolveString(-1233997265), aboneGun - fark.Days, kalanAbone);
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996381), ResourceStrings.ResolveString(-1234008743) + barkod, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996338), ResourceStrings.ResolveString(-1234009054) + Convert.ToString(aboneGun - fark.Days) + ResourceStrings.ResolveString(-1234009080), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996744), String.Empty, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
@@ -274,7 +274,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
         }
     }
 
-    private void ProcessSessionSubscription(string kimlik, string barkod, string tur, int gun, string kalanAbone, string isDeger, string pasifTarih, string aboneGun, int deneme = 0)
+    private void ProcessSessionSubscription(string kimlik, string barkod, string tur, int gun, string kalanAbone, string grup, string baslangicTarihi, string bitisTarihi, int deneme = 0)
     {
         try
         {
@@ -285,7 +285,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             baglanti = new SqlConnection(StartupConfig.ReadSettings()); baglanti.Open();
             String sorgu; sorgu = ResourceStrings.ResolveString(-1233997202) + EscapeSqlValue(codeTextBox.Text) + ResourceStrings.ResolveString(-1233997139);
             cmd = new SqlCommand(sorgu, baglanti);
-            cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997146), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997146)].Value = (Object)gun.ToString();
+            cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997146), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997146)].Value = gun.ToString();
             cmd.ExecuteNonQuery(); baglanti.Close();
             if (GetRemainingSessions(codeTextBox.Text) == gun)
             {
@@ -294,15 +294,15 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 infoPanel.Visible = true;
                 daysLeftLabel.Text = ResourceStrings.ResolveString(-1234009054) + gun + ResourceStrings.ResolveString(-1234009003);
                 remainingLabel.Text = ResourceStrings.ResolveString(-1234008672) + kalanAbone + ResourceStrings.ResolveString(-1234008689);
-                if (isDeger == ResourceStrings.ResolveString(-1234004176))
+                if (grup == ResourceStrings.ResolveString(-1234004176))
                 {
-                    dateInfoLabel.Text = ResourceStrings.ResolveString(-1234009014) + Convert.ToDateTime(pasifTarih).ToShortDateString() + ResourceStrings.ResolveString(-1234008927) + Convert.ToDateTime(aboneGun).ToShortDateString();
+                    dateInfoLabel.Text = ResourceStrings.ResolveString(-1234009014) + Convert.ToDateTime(baslangicTarihi).ToShortDateString() + ResourceStrings.ResolveString(-1234008927) + Convert.ToDateTime(bitisTarihi).ToShortDateString();
                 }
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996381), ResourceStrings.ResolveString(-1234008743) + barkod, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
-                if (isDeger == ResourceStrings.ResolveString(-1234004176))
+                if (grup == ResourceStrings.ResolveString(-1234004176))
                 {
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996338), ResourceStrings.ResolveString(-1234009054) + gun + ResourceStrings.ResolveString(-1234009003), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
-                    WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996744), pasifTarih.Substring(0, 10) + ResourceStrings.ResolveString(-1233996548) + aboneGun.Substring(0, 10) + ResourceStrings.ResolveString(-1233997174), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
+                    WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996744), baslangicTarihi.Substring(0, 10) + ResourceStrings.ResolveString(-1233996548) + bitisTarihi.Substring(0, 10) + ResourceStrings.ResolveString(-1233997174), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 }
                 else
                 {
@@ -320,7 +320,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             else if (deneme < 3)
             {
                 gun++;
-                ProcessSessionSubscription(kimlik, barkod, tur, gun, kalanAbone, isDeger, pasifTarih, aboneGun, deneme + 1);
+                ProcessSessionSubscription(kimlik, barkod, tur, gun, kalanAbone, grup, baslangicTarihi, bitisTarihi, deneme + 1);
             }
         }
         catch (Exception hata)
@@ -354,7 +354,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
         }
     }
 
-    private void LogEntry(string kimlik, string gelmeOrani, int gun, string kalanAbone)
+    private void LogEntry(string kimlik, string girisTuru, int gun, string kalanAbone)
     {
         try
         {
@@ -364,13 +364,13 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             baglanti.Open();
             String sorgu; sorgu = ResourceStrings.ResolveString(-1233997555);
             cmd = new SqlCommand(sorgu, baglanti);
-            cmd.Parameters.Add(ResourceStrings.ResolveString(-1234009405), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1234009405)].Value = (Object)kimlik;
-            cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997763), SqlDbType.DateTime); cmd.Parameters[ResourceStrings.ResolveString(-1233997763)].Value = (Object)System.DateTime.Now.ToShortDateString();
-            cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997777), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997777)].Value = (Object)System.DateTime.Now.ToShortTimeString();
-            cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997800), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997800)].Value = (Object)gelmeOrani;
-            if (gelmeOrani == ResourceStrings.ResolveString(-1233997265))
+            cmd.Parameters.Add(ResourceStrings.ResolveString(-1234009405), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1234009405)].Value = kimlik;
+            cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997763), SqlDbType.DateTime); cmd.Parameters[ResourceStrings.ResolveString(-1233997763)].Value = System.DateTime.Now.ToShortDateString();
+            cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997777), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997777)].Value = System.DateTime.Now.ToShortTimeString();
+            cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997800), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997800)].Value = girisTuru;
+            if (girisTuru == ResourceStrings.ResolveString(-1233997265))
             {
-                cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997815), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997815)].Value = (Object)gun;
+                cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997815), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997815)].Value = gun;
                 if (gun <= 3)
                 {
                     SplashForm mesaj; mesaj = new SplashForm();
@@ -381,11 +381,11 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996764), string.Empty, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996778), ResourceStrings.ResolveString(-1234004176), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 }
-                cmd.Parameters.Add(ResourceStrings.ResolveString(-1233993942), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233993942)].Value = (Object)ResourceStrings.ResolveString(-1234004168);
+                cmd.Parameters.Add(ResourceStrings.ResolveString(-1233993942), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233993942)].Value = ResourceStrings.ResolveString(-1234004168);
             }
-            else if (gelmeOrani == ResourceStrings.ResolveString(-1233997161))
+            else if (girisTuru == ResourceStrings.ResolveString(-1233997161))
             {
-                cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997815), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997815)].Value = (Object)ResourceStrings.ResolveString(-1234004168);
+                cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997815), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997815)].Value = ResourceStrings.ResolveString(-1234004168);
                 if (gun <= 3)
                 {
                     SplashForm mesaj; mesaj = new SplashForm();
@@ -396,9 +396,9 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996764), string.Empty, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996778), ResourceStrings.ResolveString(-1234004176), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 }
-                cmd.Parameters.Add(ResourceStrings.ResolveString(-1233993942), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233993942)].Value = (Object)gun;
+                cmd.Parameters.Add(ResourceStrings.ResolveString(-1233993942), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233993942)].Value = gun;
             }
-            cmd.Parameters.Add(ResourceStrings.ResolveString(-1234010049), SqlDbType.Decimal); cmd.Parameters[ResourceStrings.ResolveString(-1234010049)].Value = (Object)kalanAbone;
+            cmd.Parameters.Add(ResourceStrings.ResolveString(-1234010049), SqlDbType.Decimal); cmd.Parameters[ResourceStrings.ResolveString(-1234010049)].Value = kalanAbone;
             cmd.CommandText = sorgu;
             cmd.ExecuteNonQuery();
             baglanti.Close();
