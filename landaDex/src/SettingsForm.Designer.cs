@@ -182,7 +182,7 @@ partial class SettingsForm
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = "Sql Server Ayarları";
         this.TopMost = true;
-        this.Load += new System.EventHandler(this.sifreAyar_Load);
+        this.Load += new System.EventHandler(this.SettingsForm_Load);
         this.groupBox1.ResumeLayout(false);
         this.groupBox1.PerformLayout();
         this.ResumeLayout(false);

@@ -29,7 +29,7 @@ public sealed partial class SettingsForm : Form
     /// Loads the four connection settings from the BRIRINOR section of sqlSetup.ini in the startup
     /// folder into the text boxes. A failure is only logged and leaves the boxes as they were.
     /// </summary>
-    private void sifreAyar_Load(object sender, EventArgs e)
+    private void SettingsForm_Load(object sender, EventArgs e)
     {
         try
         {
@@ -71,7 +71,7 @@ public sealed partial class SettingsForm : Form
             WritePrivateProfileString("BRIRINOR", "Database", PasswordCipher.Encrypt(txDatabase.Text, ""), calismaDizini + "\\sqlSetup.ini");
             WritePrivateProfileString("BRIRINOR", "Username", PasswordCipher.Encrypt(txUsername.Text, ""), calismaDizini + "\\sqlSetup.ini");
             WritePrivateProfileString("BRIRINOR", "Password", PasswordCipher.Encrypt(txPassWord.Text, ""), calismaDizini + "\\sqlSetup.ini");
-            MessageBox.Show("Kayıt işlemi tamamlandı Program kapatılacak.", SqlSetup.Capion, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Kayıt işlemi tamamlandı Program kapatılacak.", SqlSetup.Caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // The new process is started before Application.Exit, because once Exit runs, nothing
             // after it in this handler can be relied on.
             System.Diagnostics.Process.Start(System.Windows.Forms.Application.ExecutablePath);
@@ -105,7 +105,7 @@ public sealed partial class SettingsForm : Form
             sqlConn.Close();
             if (sqlDurum)
             {
-                MessageBox.Show("Bağlantı testi Başarılı.", SqlSetup.Capion, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Bağlantı testi Başarılı.", SqlSetup.Caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {

@@ -4,7 +4,7 @@
 /// </summary>
 sealed class SqlSetup
 {
-    public const string Capion = "Sql Server Ayarları";
+    public const string Caption = "Sql Server Ayarları";
     public const string ErrorCaption = "Hata";
     public const string version = "1.0";
     public const string build = "0";
