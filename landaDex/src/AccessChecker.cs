@@ -11,17 +11,17 @@ sealed class AccessChecker
     /// Returns true when enough minutes have passed since the card's latest logged entry, or when
     /// the gap is Portal.Open. Errors return false.
     /// </summary>
-    public static bool IsAccessExpired(string kart_no, string variable)
+    public static bool IsAccessExpired(string kart_no, string girisAraligi)
     {
         try
         {
             bool durum = false;
             // An empty gap value is treated as Portal.Open.
-            if (variable == string.Empty)
+            if (girisAraligi == string.Empty)
             {
-                variable = Portal.Open;
+                girisAraligi = Portal.Open;
             }
-            if (variable != Portal.Open)
+            if (girisAraligi != Portal.Open)
             {
                 SqlConnection sqlConn;
                 SqlDataReader myReader;
@@ -47,8 +47,8 @@ sealed class AccessChecker
                 }
                 sqlConn.Close();
 
-                // For example, a last entry at 14:30 with variable "30" passes only after 15:00.
-                g_zamani = g_zamani.AddMinutes(Convert.ToInt32(variable));
+                // For example, a last entry at 14:30 with girisAraligi "30" passes only after 15:00.
+                g_zamani = g_zamani.AddMinutes(Convert.ToInt32(girisAraligi));
                 if (DateTime.Now > g_zamani)
                 {
                     durum = true;

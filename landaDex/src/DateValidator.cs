@@ -15,8 +15,7 @@ sealed class DateValidator
     {
         try
         {
-            bool durum;
-            durum = false;
+            bool durum = false;
             // Only the date part of now is kept, so a validity period ending today still admits
             // the whole day.
             DateTime dtTarih = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
