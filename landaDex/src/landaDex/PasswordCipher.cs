@@ -9,7 +9,7 @@ namespace landaDex
     class PasswordCipher
     {
 
-        public static string Encrypt(string T,string S)
+        public static string Encrypt(string text, string password)
         {
             MemoryStream ms;
             CryptoStream st;
@@ -17,17 +17,17 @@ namespace landaDex
 
             RijndaelManaged rm;
 
-            byte[] key_R = Encoding.UTF8.GetBytes(ResourceStrings.ResolveString(-1234004274));
+            byte[] iv = Encoding.UTF8.GetBytes(ResourceStrings.ResolveString(-1234004274));
 
-            toEncryptArray = Encoding.UTF8.GetBytes(T);
+            toEncryptArray = Encoding.UTF8.GetBytes(text);
 
             //Our Actual Key
-            PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(S, null);
+            PasswordDeriveBytes passwordDeriveBytes = new PasswordDeriveBytes(password, null);
             byte[] pdb = passwordDeriveBytes.GetBytes(32);
 
             rm = new RijndaelManaged();
             rm.Mode = CipherMode.CBC;
-            ICryptoTransform ict = rm.CreateEncryptor(pdb, key_R);
+            ICryptoTransform ict = rm.CreateEncryptor(pdb, iv);
 
             ms = new MemoryStream();
             st = new CryptoStream(ms, ict, CryptoStreamMode.Write);
@@ -42,24 +42,24 @@ namespace landaDex
         
 
         }
-        public static string Decrypt(string T, string S)
+        public static string Decrypt(string text, string password)
         {
             byte[] toB;
             RijndaelManaged rm;
             MemoryStream ms;
             CryptoStream cs;
-            byte[] key_R = Encoding.ASCII.GetBytes(ResourceStrings.ResolveString(-1234004274));
+            byte[] iv = Encoding.ASCII.GetBytes(ResourceStrings.ResolveString(-1234004274));
 
-            toB = Convert.FromBase64String(T);
+            toB = Convert.FromBase64String(text);
 
             //Key
-            PasswordDeriveBytes passDB = new PasswordDeriveBytes(S, null);
+            PasswordDeriveBytes passDB = new PasswordDeriveBytes(password, null);
             byte[] keyAr = passDB.GetBytes(32);
             //Decrypt
 
             rm = new RijndaelManaged();
             rm.Mode = CipherMode.CBC;
-            ICryptoTransform crTr = rm.CreateDecryptor(keyAr, key_R);
+            ICryptoTransform crTr = rm.CreateDecryptor(keyAr, iv);
 
             ms = new MemoryStream(toB);
 
