@@ -101,8 +101,8 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             {
                 sorgu = ResourceStrings.ResolveString(-1233996122) + EscapeSqlValue(codeTextBox.Text) + ResourceStrings.ResolveString(-1233996099);
             }
-            SqlCommand cmd; cmd = new SqlCommand(sorgu, baglanti); dr = cmd.ExecuteReader();
-            bool bulundu; bulundu = false;
+            SqlCommand cmd = new SqlCommand(sorgu, baglanti); dr = cmd.ExecuteReader();
+            bool bulundu = false;
             while (dr.Read())
             {
                 bulundu = true;
@@ -137,7 +137,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
     {
         try
         {
-            DateTime gun; gun = new DateTime(System.DateTime.Now.Year, System.DateTime.Now.Month, System.DateTime.Now.Day);
+            DateTime gun = new DateTime(System.DateTime.Now.Year, System.DateTime.Now.Month, System.DateTime.Now.Day);
             if (tur == ResourceStrings.ResolveString(-1234008724) && gun >= Convert.ToDateTime(pasifTarih))
             {
                 if (AccessChecker.IsAccessExpired(kimlik, accessSetting))
@@ -146,7 +146,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 }
                 else
                 {
-                    SplashForm mesaj; mesaj = new SplashForm(); mesaj.MessageLabel.Text = accessSetting + ResourceStrings.ResolveString(-1233996798); mesaj.Show();
+                    SplashForm mesaj = new SplashForm(); mesaj.MessageLabel.Text = accessSetting + ResourceStrings.ResolveString(-1233996798); mesaj.Show();
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996381), accessSetting + ResourceStrings.ResolveString(-1233996736), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996338), ResourceStrings.ResolveString(-1233996640), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996744), String.Empty, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
@@ -162,7 +162,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 }
                 else
                 {
-                    SplashForm mesaj; mesaj = new SplashForm();
+                    SplashForm mesaj = new SplashForm();
                     mesaj.MessageLabel.Text = Convert.ToDateTime(baslangicTarihi).ToShortDateString() + ResourceStrings.ResolveString(-1233996548) + Convert.ToDateTime(bitisTarihi).ToShortDateString() + ResourceStrings.ResolveString(-1233996554) + kalanSeans + ResourceStrings.ResolveString(-1233997035) + kalanAbone + ResourceStrings.ResolveString(-1234008689);
                     mesaj.Show();
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996381), Convert.ToDateTime(baslangicTarihi).ToShortDateString() + ResourceStrings.ResolveString(-1233996548) + Convert.ToDateTime(bitisTarihi).ToShortDateString() + ResourceStrings.ResolveString(-1233996931), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
@@ -174,7 +174,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             }
             else
             {
-                SplashForm mesaj; mesaj = new SplashForm();
+                SplashForm mesaj = new SplashForm();
                 mesaj.MessageLabel.Text = ResourceStrings.ResolveString(-1233996868); mesaj.Show();
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996381), ResourceStrings.ResolveString(-1233996905), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                 WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996338), ResourceStrings.ResolveString(-1233996807), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
@@ -217,8 +217,8 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             baglanti = new SqlConnection(StartupConfig.ReadSettings()); baglanti.Open();
             String sorgu = ResourceStrings.ResolveString(-1234008702) + EscapeSqlValue(kimlik) + ResourceStrings.ResolveString(-1234009031);
             cmd = new SqlCommand(sorgu, baglanti); dr = cmd.ExecuteReader();
-            DateTime pasifTarih; pasifTarih = Convert.ToDateTime(ResourceStrings.ResolveString(-1234009039));
-            Int32 aboneGun; aboneGun = 0;
+            DateTime pasifTarih = Convert.ToDateTime(ResourceStrings.ResolveString(-1234009039));
+            Int32 aboneGun = 0;
             while (dr.Read())
             {
                 pasifTarih = Convert.ToDateTime(dr[ResourceStrings.ResolveString(-1234008322)].ToString());
@@ -283,7 +283,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             SqlDataReader dr;
             SqlCommand cmd;
             baglanti = new SqlConnection(StartupConfig.ReadSettings()); baglanti.Open();
-            String sorgu; sorgu = ResourceStrings.ResolveString(-1233997202) + EscapeSqlValue(codeTextBox.Text) + ResourceStrings.ResolveString(-1233997139);
+            String sorgu = ResourceStrings.ResolveString(-1233997202) + EscapeSqlValue(codeTextBox.Text) + ResourceStrings.ResolveString(-1233997139);
             cmd = new SqlCommand(sorgu, baglanti);
             cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997146), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997146)].Value = gun.ToString();
             cmd.ExecuteNonQuery(); baglanti.Close();
@@ -362,7 +362,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             SqlCommand cmd;
             baglanti = new SqlConnection(StartupConfig.ReadSettings());
             baglanti.Open();
-            String sorgu; sorgu = ResourceStrings.ResolveString(-1233997555);
+            String sorgu = ResourceStrings.ResolveString(-1233997555);
             cmd = new SqlCommand(sorgu, baglanti);
             cmd.Parameters.Add(ResourceStrings.ResolveString(-1234009405), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1234009405)].Value = kimlik;
             cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997763), SqlDbType.DateTime); cmd.Parameters[ResourceStrings.ResolveString(-1233997763)].Value = System.DateTime.Now.ToShortDateString();
@@ -373,7 +373,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997815), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997815)].Value = gun;
                 if (gun <= 3)
                 {
-                    SplashForm mesaj; mesaj = new SplashForm();
+                    SplashForm mesaj = new SplashForm();
                     mesaj.MessageLabel.Text = ResourceStrings.ResolveString(-1233997705) + gun + ResourceStrings.ResolveString(-1233997721);
                     mesaj.Show(); WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996381), ResourceStrings.ResolveString(-1233997705) + gun + ResourceStrings.ResolveString(-1233997586), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996338), ResourceStrings.ResolveString(-1233997616), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
@@ -388,7 +388,7 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
                 cmd.Parameters.Add(ResourceStrings.ResolveString(-1233997815), SqlDbType.VarChar); cmd.Parameters[ResourceStrings.ResolveString(-1233997815)].Value = ResourceStrings.ResolveString(-1234004168);
                 if (gun <= 3)
                 {
-                    SplashForm mesaj; mesaj = new SplashForm();
+                    SplashForm mesaj = new SplashForm();
                     mesaj.MessageLabel.Text = ResourceStrings.ResolveString(-1233993967) + gun + ResourceStrings.ResolveString(-1233993977);
                     mesaj.Show(); WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996381), ResourceStrings.ResolveString(-1233993967) + gun + ResourceStrings.ResolveString(-1233993846), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
                     WritePrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233996338), ResourceStrings.ResolveString(-1233997616), Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
@@ -413,9 +413,9 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
     {
         try
         {
-            String nesneYolu; nesneYolu = Application.StartupPath;
+            String calismaDizini = Application.StartupPath;
             StringBuilder Data = new StringBuilder(255);
-            GetPrivateProfileString(ResourceStrings.ResolveString(-1234007450), ResourceStrings.ResolveString(-1234007367), string.Empty, Data, 255, nesneYolu + ResourceStrings.ResolveString(-1234004724));
+            GetPrivateProfileString(ResourceStrings.ResolveString(-1234007450), ResourceStrings.ResolveString(-1234007367), string.Empty, Data, 255, calismaDizini + ResourceStrings.ResolveString(-1234004724));
             if (Data.ToString() == ResourceStrings.ResolveString(-1234004176))
             {
                 closePictureBox.Visible = false;
@@ -424,12 +424,12 @@ private static extern int GetPrivateProfileString(string Section, string Key, st
             {
                 closeWhenIdle = true;
             }
-            StringBuilder mesajGoster; mesajGoster = new StringBuilder(255);
-            GetPrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233993745), string.Empty, mesajGoster, 255, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
-            if (mesajGoster.Length > 0)
+            StringBuilder logoYolu = new StringBuilder(255);
+            GetPrivateProfileString(ResourceStrings.ResolveString(-1233996366), ResourceStrings.ResolveString(-1233993745), string.Empty, logoYolu, 255, Application.StartupPath + ResourceStrings.ResolveString(-1233996312));
+            if (logoYolu.Length > 0)
             {
                 Image eskiLogo = logoPictureBox.Image;
-                logoPictureBox.Image = Image.FromFile(mesajGoster.ToString());
+                logoPictureBox.Image = Image.FromFile(logoYolu.ToString());
                 if (eskiLogo != null) eskiLogo.Dispose();
             }
         }
