@@ -315,7 +315,6 @@ public sealed class MainForm2 : Form
             mySqlDataAdapter.Fill(dataSet1, "uruns");
 
             //listele
-            lstUrunler.DataSource = dataSet1.Tables[0];
             // Column 0 is hidden but still read by lstUrunler_CellClick as the product key.
             lstUrunler.DataSource = dataSet1.Tables[0];
             
@@ -480,7 +479,7 @@ public sealed class MainForm2 : Form
 
             mySqlCommand.Parameters.Add("@urunAdeti", System.Data.SqlDbType.VarChar);
             // Stock drops by exactly one per sale. The value goes to the column as VarChar.
-            mevcutUrunAdeti = --mevcutUrunAdeti;
+            mevcutUrunAdeti--;
             mySqlCommand.Parameters["@urunAdeti"].Value = mevcutUrunAdeti;
 
 
@@ -765,7 +764,7 @@ public sealed class MainForm2 : Form
                     sonUcret = Convert.ToDecimal(sqldr["urunFiyat"].ToString());
                 }
                 // Cancelling puts exactly one unit back.
-                eklenecekUrunAdeti = ++eklenecekUrunAdeti;
+                eklenecekUrunAdeti++;
 
                 mySqlConnection.Dispose();
                 mySqlCommand.Dispose();
